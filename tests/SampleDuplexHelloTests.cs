@@ -2,7 +2,7 @@ public class SampleDuplexHelloTests : SampleDuplexHelloCallback {
     
     private readonly System.Collections.Concurrent.BlockingCollection<string> replies = new System.Collections.Concurrent.BlockingCollection<string>();
     
-    public void Reply(string responseToGreeting) {
+    void SampleDuplexHelloCallback.Reply(string responseToGreeting) {
         replies.Add(responseToGreeting);
     }
     
